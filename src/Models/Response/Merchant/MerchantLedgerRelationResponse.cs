@@ -1,0 +1,41 @@
+using Newtonsoft.Json;
+
+namespace QuasaRio.UMFPayment.Models.Response.Merchant
+{
+    /// <summary>
+    /// 订单分账绑定/解绑响应
+    /// </summary>
+    public class MerchantLedgerRelationResponse
+    {
+        /// <summary>
+        /// 请求流水号
+        /// </summary>
+        [JsonProperty("out_order_sn")]
+        public string OutOrderSn { get; set; }
+
+        /// <summary>
+        /// 订单号
+        /// </summary>
+        [JsonProperty("order_sn")]
+        public string OrderSn { get; set; }
+
+        /// <summary>
+        /// 门店ID
+        /// </summary>
+        [JsonProperty("store_id")]
+        public string StoreId { get; set; }
+
+        /// <summary>
+        /// 处理状态
+        /// 1成功0失败
+        /// </summary>
+        [JsonProperty("relation_status")]
+        public int RelationStatus { get; set; }
+
+        /// <summary>
+        /// 返回值说明
+        /// </summary>
+        [JsonProperty("msg")]
+        public string Msg { get; set; }
+    }
+}
