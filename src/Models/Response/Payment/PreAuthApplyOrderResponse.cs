@@ -71,7 +71,7 @@ public class PreAuthApplyOrderResponse
     /// 风控信息
     /// </summary>
     [JsonProperty("risk_info")]
-    public RiskInfoModel? RiskInfo { get; set; }
+    public RiskInfoModelResult? RiskInfo { get; set; }
 }
 
 /// <summary>
