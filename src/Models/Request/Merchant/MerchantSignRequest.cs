@@ -86,8 +86,8 @@ namespace QuasaRio.UMFPayment.Models.Request.Merchant
         /// <summary>
         /// 联系人电话
         /// </summary>
-        [JsonProperty("contact_phone")]
-        public string AlipayContactPhone { get; set; }
+        [JsonIgnore]
+        public string AlipayContactPhone { get => ContactPhone; set => ContactPhone = value; }
 
         /// <summary>
         /// 联系人移动电话
@@ -98,8 +98,8 @@ namespace QuasaRio.UMFPayment.Models.Request.Merchant
         /// <summary>
         /// 联系人邮箱
         /// </summary>
-        [JsonProperty("contact_email")]
-        public string AlipayContactEmail { get; set; }
+        [JsonIgnore]
+        public string AlipayContactEmail { get => ContactEmail; set => ContactEmail = value; }
 
         /// <summary>
         /// 备注

@@ -335,13 +335,13 @@ namespace QuasaRio.UMFPayment.Models.Response.Payment
         /// <summary>
         /// 银行卡优惠金额
         /// </summary>
-        [JsonProperty("discount_amount")]
-        public decimal? DiscountAmountNew { get; set; }
+        [JsonIgnore]
+        public decimal? DiscountAmountNew { get => DiscountAmount; set => DiscountAmount = value; }
         /// <summary>
         /// 公司优惠金额
         /// </summary>
-        [JsonProperty("mdiscount_amount")]
-        public decimal? MdiscountAmountNew { get; set; }
+        [JsonIgnore]
+        public decimal? MdiscountAmountNew { get => MdiscountAmount; set => MdiscountAmount = value; }
         /// <summary>
         /// 卡券优惠总额
         /// </summary>

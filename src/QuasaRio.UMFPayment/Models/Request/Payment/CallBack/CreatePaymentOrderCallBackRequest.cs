@@ -341,14 +341,14 @@ namespace QuasaRio.UMFPayment.Models.Request.Payment.CallBack
         /// <summary>
         /// 优惠金额 (discount_amount)
         /// </summary>
-        [JsonProperty("discount_amount")]
-        public decimal? DiscountAmountNew { get; set; }
+        [JsonIgnore]
+        public decimal? DiscountAmountNew { get => DiscountAmount; set => DiscountAmount = value; }
 
         /// <summary>
         /// 商户贡献金额(补贴金额) (mdiscount_amount)
         /// </summary>
-        [JsonProperty("mdiscount_amount")]
-        public decimal? MdiscountAmountNew { get; set; }
+        [JsonIgnore]
+        public decimal? MdiscountAmountNew { get => MdiscountAmount; set => MdiscountAmount = value; }
 
         /// <summary>
         /// 优惠券总额（单位2位小数） (coupon_total_amount)
