@@ -100,13 +100,13 @@ namespace QuasaRio.UMFPayment.Models.Response.Merchant
         /// <summary>
         /// 门店平台操作维度为openApi下的门店定位纬度
         /// </summary>
-        [JsonProperty("terminal_gps _lat")]
+        [JsonProperty("terminal_gps_lat")]
         public string TerminalGpsLat { get; set; }
 
         /// <summary>
         /// 门店平台操作维度为openApi下的门店定位经度
         /// </summary>
-        [JsonProperty("terminal_gps _long")]
+        [JsonProperty("terminal_gps_long")]
         public string TerminalGpsLong { get; set; }
     }
 }
