@@ -189,7 +189,7 @@ public class RefundOrderInfoQueryResponse
     /// 活动申请名称
     /// </summary>
     [JsonProperty("activity_name")]
-    public decimal? ActivityName { get; set; }
+    public string ActivityName { get; set; }
 
     /// <summary>
     /// 活动申请ID

@@ -50,6 +50,10 @@ namespace QuasaRio.UMFPayment.Tests
 
             Assert.Equal(1, response.MerchantRates[0].PayType);
             Assert.Equal(0.38m, response.MerchantRates[0].MerchantRate);
+
+            var gateway = new FakeGateway("{}");
+            await gateway.Client.ExecuteAsync<object>(new SubMerchantRateQueryRequest { StoreId = "S1", PayType = "WECHAT" });
+            Assert.Equal("WECHAT", (string)gateway.Posted["biz_content"]["pay_type"]);
         }
 
         [Fact]
@@ -104,6 +108,10 @@ namespace QuasaRio.UMFPayment.Tests
 
             Assert.Equal("RF1", response.RefundNo);
             Assert.Equal("SUCCESS", response.RefundStatus);
+
+            var query = await Send<RefundOrderInfoQueryResponse>(new RefundOrderInfoQueryRequest { OutRefundNo = "R1" },
+                "aggregation.pay.refund.query", """{"out_refund_no":"R1","activity_name":"满减券"}""");
+            Assert.Equal("满减券", query.ActivityName);
         }
 
         [Fact]
@@ -166,6 +174,11 @@ namespace QuasaRio.UMFPayment.Tests
             Assert.Equal(12.5m, payment.TotalAmount);
             Assert.Equal("S1", audit.StoreId);
             Assert.Equal(1, audit.Status);
+
+            var refund = JsonConvert.DeserializeObject<RefundOrderInfoCallBackRequest>("""{"out_refund_no":"R1","activity_name":"满减券"}""");
+            var appeal = JsonConvert.DeserializeObject<MerchantOrderFlowAppealCallback>("""{"dispose_material_list":[{"dispose_id":7,"materials_desc":"请补充发货凭证"}]}""");
+            Assert.Equal("满减券", refund.ActivityName);
+            Assert.Equal("请补充发货凭证", appeal.DisposeMaterialList[0].MaterialsDesc);
         }
     }
 }

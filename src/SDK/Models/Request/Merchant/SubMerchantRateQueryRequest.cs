@@ -29,6 +29,6 @@ namespace QuasaRio.UMFPayment.Models.Request.Merchant
         /// RATES   费率表
         /// </summary>
         [JsonProperty("pay_type")]
-        public int PayType { get; set; }
+        public string PayType { get; set; }
     }
 }

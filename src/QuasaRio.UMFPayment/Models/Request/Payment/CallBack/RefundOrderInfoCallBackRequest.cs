@@ -170,7 +170,7 @@ namespace QuasaRio.UMFPayment.Models.Request.Payment.CallBack
         /// 卡券名称（仅微信） (activity_name)
         /// </summary>
         [JsonProperty("activity_name")]
-        public decimal? ActivityName { get; set; }
+        public string ActivityName { get; set; }
 
         /// <summary>
         /// 卡券ID（仅微信） (activity_id)

@@ -234,7 +234,7 @@ namespace QuasaRio.UMFPayment.Models.Request.Merchant.CallBack
         /// 总部补件说明
         /// </summary>
         [JsonProperty("materials_desc")]
-        public int MaterialsDesc { get; set; }
+        public string MaterialsDesc { get; set; }
 
         /// <summary>
         /// (补件类型传这个字段)
