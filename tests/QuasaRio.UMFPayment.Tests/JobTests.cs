@@ -54,6 +54,10 @@ namespace QuasaRio.UMFPayment.Tests
             var gateway = new FakeGateway("{}");
             await gateway.Client.ExecuteAsync<object>(new SubMerchantRateQueryRequest { StoreId = "S1", PayType = "WECHAT" });
             Assert.Equal("WECHAT", (string)gateway.Posted["biz_content"]["pay_type"]);
+
+            var edit = await Send<MerchantRateEditResponse>(new MerchantRateEditRequest { StoreId = "S1" },
+                "aggregation.store.rate.edit", """{"result":"OK","merchant_rate_list":[{"pay_type":4001,"agr_rate_list":[{"bank_nm":"农业银行","rate":0.6}]}]}""");
+            Assert.Equal(0.6m, edit.MerchantRateList[0].AgrRateList[0].Rate);
         }
 
         [Fact]

@@ -18,14 +18,14 @@ namespace QuasaRio.UMFPayment.Models.Response.Merchant
         /// 商户费率信息
         /// </summary>
         [JsonProperty("merchant_rate_list")]
-        public List<MerchantRateItem> MerchantRateList { get; set; }
+        public List<MerchantRateItemResult> MerchantRateList { get; set; }
 
         /// <summary>
         /// 商户账期通道费率
         /// 注：当存在账期费率扣率的状态时，商户实际扣率=原扣率+账期费率扣率
         /// </summary>
         [JsonProperty("merchant_installment_rate_list")]
-        public List<MerchantInstallmentRateItem> MerchantInstallmentRateList { get; set; }
+        public List<MerchantInstallmentRateItemResult> MerchantInstallmentRateList { get; set; }
 
         /// <summary>
         /// 钱包支付配置费率列表
