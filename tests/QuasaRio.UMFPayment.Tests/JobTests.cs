@@ -92,6 +92,10 @@ namespace QuasaRio.UMFPayment.Tests
             Assert.Equal(1, response.UpgradeStatus);
             Assert.Equal("31.2", response.TerminalList[0].TerminalGpsLat);
             Assert.Equal("121.4", response.TerminalList[0].TerminalGpsLong);
+
+            var relation = await Send<MerchantLedgerRelationQueryResponse>(new MerchantLedgerRelationQueryRequest { StoreId = "S1" },
+                "ledger.relation.query", """{"store_id":"S1"}""");
+            Assert.Null(relation.MaxShareRate);
         }
 
         [Fact]

@@ -19,7 +19,7 @@ namespace QuasaRio.UMFPayment.Models.Response.Merchant
         /// 商户分账规则如为NO_SPLIT（商户下所有支付方式都不分账）则不返回
         /// </summary>
         [JsonProperty("max_share_rate")]
-        public decimal MaxShareRate { get; set; }
+        public decimal? MaxShareRate { get; set; }
 
         /// <summary>
         /// 收款方信息
